@@ -1,0 +1,11 @@
+using System;
+
+namespace SourceComparer
+{
+    class FilterFileWriteException : Exception
+    {
+        public FilterFileWriteException( String str) : base ( str )
+        {
+        }
+    }
+}
