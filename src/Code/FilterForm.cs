@@ -76,7 +76,7 @@ namespace SourceComparer
 
         public void saveFilter2Xml()
         {
-            saveFilter2Xml(Application.StartupPath + "\\" + xmlSaveFileName);
+            saveFilter2Xml(System.IO.Path.Combine(Application.StartupPath, xmlSaveFileName));
         }
 
         private void saveFilter2Xml(String file)
@@ -110,7 +110,7 @@ namespace SourceComparer
 
         public void loadFromXml()
         {
-            loadFromXml(Application.StartupPath + "\\" + xmlSaveFileName);
+            loadFromXml(System.IO.Path.Combine(Application.StartupPath, xmlSaveFileName));
         }
 
         private void loadFromXml(String file)
