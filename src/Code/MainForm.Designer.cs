@@ -182,6 +182,7 @@ namespace SourceComparer
             this.compareBtn.TabIndex = 1;
             this.compareBtn.Text = "比较";
             this.compareBtn.UseVisualStyleBackColor = true;
+            this.compareBtn.Click += new System.EventHandler(this.compareBtn_Click);
             // 
             // exportBtn
             // 
@@ -192,6 +193,7 @@ namespace SourceComparer
             this.exportBtn.TabIndex = 2;
             this.exportBtn.Text = "导出";
             this.exportBtn.UseVisualStyleBackColor = true;
+            this.exportBtn.Click += new System.EventHandler(this.exportBtn_Click);
             // 
             // copyBtn
             // 
@@ -202,6 +204,7 @@ namespace SourceComparer
             this.copyBtn.TabIndex = 3;
             this.copyBtn.Text = "复制差异文件";
             this.copyBtn.UseVisualStyleBackColor = true;
+            this.copyBtn.Click += new System.EventHandler(this.copyBtn_Click);
             // 
             // resultList
             // 
@@ -223,6 +226,7 @@ namespace SourceComparer
             this.resultList.TabIndex = 7;
             this.resultList.UseCompatibleStateImageBehavior = false;
             this.resultList.View = System.Windows.Forms.View.Details;
+            this.resultList.DoubleClick += new System.EventHandler(this.resultList_DoubleClick);
             // 
             // columnHeader1
             // 
@@ -232,7 +236,7 @@ namespace SourceComparer
             // columnHeader2
             // 
             this.columnHeader2.Text = "源文件";
-            this.columnHeader2.Width = 220;
+            this.columnHeader2.Width = 210;
             // 
             // columnHeader3
             // 
@@ -242,7 +246,7 @@ namespace SourceComparer
             // columnHeader4
             // 
             this.columnHeader4.Text = "目标文件";
-            this.columnHeader4.Width = 220;
+            this.columnHeader4.Width = 210;
             // 
             // columnHeader5
             // 
@@ -252,7 +256,7 @@ namespace SourceComparer
             // columnHeader6
             // 
             this.columnHeader6.Text = "结果";
-            this.columnHeader6.Width = 120;
+            this.columnHeader6.Width = 140;
             // 
             // tableLayoutPanel3
             // 

@@ -2,6 +2,9 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace SourceComparer.Tests
 {

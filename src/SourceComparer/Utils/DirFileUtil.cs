@@ -40,11 +40,11 @@ namespace SourceComparer
         public static void CopyFile(string fileFrom, string fileTo)
         {
             string tmp = fileTo;
-            string[] dirs= tmp.Split('\\');
+            string[] dirs= tmp.Split(Path.DirectorySeparatorChar);
             string tmpPath = dirs[0];
             for ( int i = 1; i < dirs.Length - 1; i++)
             {
-                tmpPath = tmpPath + "\\" + dirs[i];
+                tmpPath = tmpPath + Path.DirectorySeparatorChar + dirs[i];
                 MakeWhenFolderNotExist(tmpPath);
             }
 
