@@ -79,8 +79,9 @@ namespace SourceComparer
         /// </summary>
         public void compareFolders(String srcFolder, String destFolder)
         {
-            Hashtable srcFiles = new TranversalDir(srcFolder, filterForm.getFilters()).getFiles();
-            Hashtable destFiles = new TranversalDir(destFolder, filterForm.getFilters()).getFiles();
+            ArrayList filters = filterForm.getFilters();
+            Hashtable srcFiles = new TranversalDir(srcFolder, filters).getFiles();
+            Hashtable destFiles = new TranversalDir(destFolder, filters).getFiles();
             ArrayList paths = new ArrayList(srcFiles.Keys);
             foreach (String path in destFiles.Keys)
             {
