@@ -36,7 +36,7 @@ namespace SourceComparer
         private void FilterForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             e.Cancel = true;
-            this.saveFilter2Xml(xmlSaveFileName);
+            this.saveFilter2Xml();
             Hide();
         }
 

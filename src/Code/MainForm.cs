@@ -131,6 +131,10 @@ namespace SourceComparer
             {
                 result.Result = src.Type.Equals("File") ? new FileComparer(src.Path, dest.Path).getCompareRate() : "Same";
             }
+            else
+            {
+                result.Result = "Different type";
+            }
             return result;
         }
 

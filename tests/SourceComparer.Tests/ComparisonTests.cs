@@ -28,12 +28,18 @@ namespace SourceComparer.Tests
         [Fact]
         public void CompareListsEveryPathOfEitherSideSortedWithItsResult()
         {
+            TestFolders.Write(src, "mixed.txt", "mixed.txt");
+            Directory.CreateDirectory(Path.Combine(dest, "mixed.txt"));
+            using (new FileStream(Path.Combine(src, "same.txt"), FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                main.compareFolders(src, dest);
+            }
             ListViewItem[] items = rows();
-            Assert.Equal(new[] { "File,Can't be found in Src", "File,Can't be found in Dest", "File,Same", "Dir,Same", "File,50%" },
+            Assert.Equal(new[] { "File,Different type", "File,Can't be found in Src", "File,Can't be found in Dest", "File,Same", "Dir,Same", "File,50%" },
                 items.Select(item => item.SubItems[0].Text + "," + item.SubItems[5].Text));
-            Assert.Equal(new[] { "", dest + sep + "onlydest.txt" }, new[] { items[0].SubItems[1].Text, items[0].SubItems[3].Text });
-            Assert.Equal(new[] { src + sep + "onlysrc.txt", "" }, new[] { items[1].SubItems[1].Text, items[1].SubItems[3].Text });
-            Assert.Equal(dest + sep + "sub" + sep + "changed.txt", items[4].SubItems[3].Text);
+            Assert.Equal(new[] { "", dest + sep + "onlydest.txt" }, new[] { items[1].SubItems[1].Text, items[1].SubItems[3].Text });
+            Assert.Equal(new[] { src + sep + "onlysrc.txt", "" }, new[] { items[2].SubItems[1].Text, items[2].SubItems[3].Text });
+            Assert.Equal(dest + sep + "sub" + sep + "changed.txt", items[5].SubItems[3].Text);
         }
 
         [Fact]
@@ -58,7 +64,10 @@ namespace SourceComparer.Tests
             String folder = TestFolders.Make();
             TestFolders.Write(folder, "src.txt", "one\ntwo\nthree\nfour\n");
             TestFolders.Write(folder, "dest.txt", "one\nTWO\nfour\nfive\n");
-            main.showLines(Path.Combine(folder, "src.txt"), Path.Combine(folder, "dest.txt"));
+            using (new FileStream(Path.Combine(folder, "src.txt"), FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                main.showLines(Path.Combine(folder, "src.txt"), Path.Combine(folder, "dest.txt"));
+            }
             Assert.Equal(new Object[] { "one", "two// Can't be found in Dest", "three// Can't be found in Dest", "", "four" },
                 TestFolders.Find<ListBox>(main, "srcLineList").Items.Cast<Object>());
             Assert.Equal(new Object[] { "one", "TWO// Can't be found in Src", "", "", "four", "five// Can't be found in Src" },

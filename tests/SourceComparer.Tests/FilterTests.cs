@@ -25,6 +25,12 @@ namespace SourceComparer.Tests
             extList.SetItemChecked(0, true);
             extList.SetItemChecked(2, true);
 
+            Directory.SetCurrentDirectory(TestFolders.Make());
+            filter.Show();
+            filter.Close();
+            Assert.Equal(new Object[] { "TXT", "CS" }, TestFolders.FilterOf(new MainForm()).getFilters().ToArray());
+            File.Delete(Path.Combine(Application.StartupPath, "filter.xml"));
+
             main.Show();
             main.Close();
 

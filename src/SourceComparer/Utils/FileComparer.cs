@@ -19,7 +19,7 @@ namespace SourceComparer
             try
             {
                 ArrayList lines = new ArrayList();
-                FileStream fs = new FileStream(filePathName, FileMode.Open);
+                FileStream fs = new FileStream(filePathName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader reader = new StreamReader(fs);
 
                 String line;
