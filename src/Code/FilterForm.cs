@@ -124,7 +124,7 @@ namespace SourceComparer
                 XmlNodeList filters = root.ChildNodes;
                 foreach (XmlNode filter in filters)
                 {
-                    extList.Items.Add(filter.Attributes["name"].Value.ToString());
+                    extList.Items.Add(filter.Attributes["name"].Value);
                     if (filter.Attributes["checked"].Value.Equals("True"))
                     {
                         extList.SetItemChecked(extList.Items.Count - 1, true);

@@ -39,8 +39,7 @@ namespace SourceComparer
          * */
         public static void CopyFile(string fileFrom, string fileTo)
         {
-            string tmp = fileTo;
-            string[] dirs= tmp.Split(Path.DirectorySeparatorChar);
+            string[] dirs= fileTo.Split(Path.DirectorySeparatorChar);
             string tmpPath = dirs[0];
             for ( int i = 1; i < dirs.Length - 1; i++)
             {

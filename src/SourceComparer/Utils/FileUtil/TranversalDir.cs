@@ -32,7 +32,7 @@ namespace SourceComparer
             foreach (FileSystemInfo fileSys in dir.GetFileSystemInfos())
             {
                 if (fileSys.GetType() == typeof(FileInfo) //It is a file
-                    && isPassedFilters(fileSys.Extension.ToString().ToUpper()) 
+                    && isPassedFilters(fileSys.Extension.ToUpper()) 
                     )
                 {
                     files.Add(getXdPath(fileSys.FullName), getBasicInfo((FileInfo)fileSys));
