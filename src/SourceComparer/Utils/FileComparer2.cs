@@ -54,24 +54,24 @@ namespace SourceComparer
                 }
                 else
                 {
-                    int oldestUnprocessedSrcNum = 0;
-                    foreach (LineInfo src1 in destLines)
+                    int oldestUnprocessedDestNum = 0;
+                    foreach (LineInfo dest1 in destLines)
                     {
-                        if (!src1.IsChecked)
+                        if (!dest1.IsChecked)
                         {
-                            oldestUnprocessedSrcNum = src1.Number;
+                            oldestUnprocessedDestNum = dest1.Number;
                             break;  
                         }
                     }
-                    foreach (LineInfo src2 in destLines)
+                    foreach (LineInfo dest2 in destLines)
                     {
-                        if (src2.Number <= destNum)
+                        if (dest2.Number <= destNum)
                         {
-                            src2.IsChecked = true;
+                            dest2.IsChecked = true;
                         }
                     }
 
-                    for (int i = 0; i < destNum - oldestUnprocessedSrcNum; i++)
+                    for (int i = 0; i < destNum - oldestUnprocessedDestNum; i++)
                     {
                         comparedLines.Add("");
                     }

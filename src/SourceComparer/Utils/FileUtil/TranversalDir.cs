@@ -35,11 +35,11 @@ namespace SourceComparer
                     && isPassedFilters(fileSys.Extension.ToUpper()) 
                     )
                 {
-                    files.Add(getXdPath(fileSys.FullName), getBasicInfo((FileInfo)fileSys));
+                    files.Add(getRelativePath(fileSys.FullName), getBasicInfo((FileInfo)fileSys));
                 }
                 else if (fileSys.GetType() == typeof(DirectoryInfo))//It is a folder
                 {
-                    files.Add(getXdPath(fileSys.FullName), getBasicInfo((DirectoryInfo)fileSys));
+                    files.Add(getRelativePath(fileSys.FullName), getBasicInfo((DirectoryInfo)fileSys));
                     tranversal((DirectoryInfo)fileSys);
                 }
             }
@@ -59,7 +59,7 @@ namespace SourceComparer
             return filters.Contains(ext);
         }
 
-        private String getXdPath( String absolutePath)
+        private String getRelativePath( String absolutePath)
         {
             return absolutePath.Replace(root, "");
         }
